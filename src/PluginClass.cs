@@ -1,0 +1,18 @@
+using BepInEx;
+using Stratum;
+using UnityEngine;
+using Stratum.Jobs;
+
+[BepInAutoPlugin("Talrovio.ValreVia", "ValreVia", "1.1.3")]
+[BepInDependency(StratumPlugin.GUID, StratumPlugin.Version)]
+[BepInDependency("h3vr.otherloader", global::OtherLoader.PluginInfo.PLUGIN_VERSION)]
+public sealed partial class Plugin : StratumPlugin
+{
+	/// <summary>
+	/// Setup stage needs no work here, so the body is left empty and the plugin only carries its
+	/// loader dependencies.
+	/// </summary>
+	public override void OnSetup(IStageContext<Empty> ctx)
+	{
+	}
+}
