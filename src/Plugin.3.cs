@@ -5,16 +5,8 @@ using Stratum;
 using Stratum.Jobs;
 using UnityEngine;
 
-public sealed class Plugin : StratumPlugin
+public sealed partial class Plugin : StratumPlugin
 {
-    /// <summary>
-    /// Registers nothing at setup; item data reaches the loader only through the two pipeline
-    /// routines below.
-    /// </summary>
-    public override void OnSetup(IStageContext<Empty> ctx)
-    {
-    }
-
     internal void AddItemDataAssets(AssetPipeline<IEnumerator> pipeline)
     {
         // Categories go to the "item_data" stage so they exist before items that reference them

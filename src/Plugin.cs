@@ -2,17 +2,8 @@ using System.Collections;
 using Stratum;
 using Stratum.Jobs;
 
-public sealed class Plugin : StratumPlugin
+public sealed partial class Plugin : StratumPlugin
 {
-    /// <summary>
-    /// Left empty, so setup registers nothing itself.
-    /// </summary>
-    public override void OnSetup(IStageContext<Empty> ctx)
-    {
-
-    }
-
-
     // Add item data categories and entries
     internal void AddLockItems(AssetPipeline<IEnumerator> pipeline)
     {

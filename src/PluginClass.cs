@@ -1,3 +1,4 @@
+using System.Collections;
 using BepInEx;
 using Stratum;
 using UnityEngine;
@@ -14,5 +15,16 @@ public sealed partial class Plugin : StratumPlugin
 	/// </summary>
 	public override void OnSetup(IStageContext<Empty> ctx)
 	{
+	}
+
+	public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx)
+	{
+		var pipeline = new AssetPipeline<IEnumerator>(Resources);
+		AddItemDataAssets(pipeline);
+		AddLockItems(pipeline);
+		AddLateEntries(pipeline);
+		AddItemLastAssets(pipeline);
+		foreach (var job in pipeline.Run(ctx))
+			yield return job;
 	}
 }
