@@ -5,7 +5,7 @@ using Stratum.Jobs;
 public sealed partial class Plugin : StratumPlugin
 {
     // Add item data categories and entries
-    internal void AddLockItems(AssetPipeline<IEnumerator> pipeline)
+    internal void AddItemDataEntries(AssetPipeline<IEnumerator> pipeline)
     {
         // Categories are added before the item entries in the same chain, so the category
         // definitions are queued ahead of the entries.

@@ -21,7 +21,7 @@ public sealed partial class Plugin : StratumPlugin
 	{
 		var pipeline = new AssetPipeline<IEnumerator>(Resources);
 		AddItemDataAssets(pipeline);
-		AddLockItems(pipeline);
+		AddItemDataEntries(pipeline);
 		AddLateEntries(pipeline);
 		AddItemLastAssets(pipeline);
 		foreach (var job in pipeline.Run(ctx))
